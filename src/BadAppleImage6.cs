@@ -14,9 +14,8 @@ namespace BadAppleResource6 {
 
         public Bitmap GetNo(int No) {
             // Pads to at least four digits, so frame 7 becomes "ba_0007".
-            string str = string.Format("ba_{0:D4}", No);
             // A frame number with no matching resource name returns null.
-            return ((System.Drawing.Bitmap)rm.GetObject(str));
+            return (Bitmap)rm.GetObject(string.Format("ba_{0:D4}", No));
         }
     }
 }
